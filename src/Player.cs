@@ -20,9 +20,7 @@ public class Player : MonoBehaviour {
         }
         if (Input.GetButton("Horizontal"))
         {
-            // Vertical velocity is reset to zero each frame a horizontal button is held,
-            // cancelling falling and any Jump force.
-            rb.velocity = new Vector2((Input.GetAxis("Horizontal") * force), 0);
+            rb.velocity = new Vector2((Input.GetAxis("Horizontal") * force), rb.velocity.y);
         }
     }
 
